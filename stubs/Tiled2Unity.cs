@@ -1,0 +1,2 @@
+// A plain stand-in for the Tiled2Unity importer.
+namespace Tiled2Unity { public class TileLayer : UnityEngine.MonoBehaviour { } }
